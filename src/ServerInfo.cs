@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace PELTANIX.VUE.DeploymentManager.Entities
 {
     /// <summary>
-    /// DDlServerID is a second integer identifier beside ServerID; the shown code does not tie the
+    /// DDlServerID is a second integer identifier beside ServerID; nothing in these contracts ties the
     /// two together.
     /// </summary>
     [DataContract(Namespace = "http://www.deploymentcontracts.example")]
